@@ -21,15 +21,15 @@ namespace Game.Managers
         /// </summary>
         private void OnEnable()
         {
-            if (GenericSingletonClass<GameManager>.Instance == null)
+            if (GameManager.Instance == null)
             {
                 Instantiate(gameManager);
             }
-            if (GenericSingletonClass<SoundManager>.Instance == null)
+            if (SoundManager.Instance == null)
             {
                 Instantiate(soundManager);
             }
-            if (GenericSingletonClass<MusicManager>.Instance == null)
+            if (MusicManager.Instance == null)
             {
                 Instantiate(musicManager);
             }
@@ -42,7 +42,7 @@ namespace Game.Managers
                 Instantiate(adsManager);
             }
             // Player data is created last, after the other managers.
-            if (GenericSingletonClass<PlayerData>.Instance == null)
+            if (PlayerData.Instance == null)
             {
                 Instantiate(playerData);
             }
